@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 
 namespace tNoTouch
 {
@@ -27,9 +28,8 @@ namespace tNoTouch
         public void Set(string szPath)
         {
             m_szItem = szPath;
-            // The subfolder paths are built with a backslash, so szPath should not end in one.
-            m_itImage.Update(String.Format("{0}\\{1}", szPath, "image"));
-            m_itSound.Update(String.Format("{0}\\{1}", szPath, "sound"));
+            m_itImage.Update(Path.Combine(szPath, "image"));
+            m_itSound.Update(Path.Combine(szPath, "sound"));
         }
 
         public string Get()
